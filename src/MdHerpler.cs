@@ -27,11 +27,11 @@ namespace Helper
                 string strCpuID = "";
                 String strHardDiskID = null;
                 //CPU
-                ManagementClass mc = new ManagementClass("Win32_Processor");
-                ManagementObjectCollection moc = mc.GetInstances();
+                using ManagementClass mc = new ManagementClass("Win32_Processor");
+                using ManagementObjectCollection moc = mc.GetInstances();
                 //硬盘
-                ManagementClass mcHD = new ManagementClass("Win32_PhysicalMedia");
-                ManagementObjectCollection mocHD = mcHD.GetInstances();
+                using ManagementClass mcHD = new ManagementClass("Win32_PhysicalMedia");
+                using ManagementObjectCollection mocHD = mcHD.GetInstances();
                 foreach (ManagementObject mo in mocHD)
                 {
                     strHardDiskID = mo.Properties["SerialNumber"].Value.ToString();

@@ -3,7 +3,7 @@
 using System.Collections.Generic;
 namespace System.Management
 {
-    public class ManagementObject
+    public class ManagementObject : ComponentModel.Component
     {
         public string Path;
         public ManagementObject Properties => this;
@@ -20,7 +20,8 @@ namespace System.Management
             return new ManagementObjectCollection { new ManagementObject { Path = Path } };
         }
     }
-    public class ManagementObjectCollection : List<ManagementObject>
+    public class ManagementObjectCollection : List<ManagementObject>, IDisposable
     {
+        public void Dispose() => Clear();
     }
 }
